@@ -1,0 +1,14 @@
+namespace BattleMechs.Client.Game
+{
+    /// <summary>
+    /// None is zero, the default.
+    /// </summary>
+    public enum FinishReason : byte
+    {
+        None,
+        Kills,
+        Timeout,
+        Scores,
+        Busy
+    }
+}

@@ -1,0 +1,24 @@
+namespace BattleMechs.Client.Message.Battle.Event
+{
+    /// <summary>
+    /// Double dispatch over battle log events; each event type needs its own Visit overload, so
+    /// adding an event type means adding a method here and in every implementation.
+    /// </summary>
+    public interface IBattleLogEventVisitor
+    {
+        void Visit(BattleAbortedEvent e);
+        void Visit(BattleFinishedEvent e);
+        void Visit(CriticalDamageEvent e);
+        void Visit(FlagInstallationEndEvent e);
+        void Visit(FlagInstallationStartEvent e);
+        void Visit(FlagInstalledEvent e);
+        void Visit(FlagStealingEndEvent e);
+        void Visit(FlagStealingStartEvent e);
+        void Visit(FlagStolenEvent e);
+        void Visit(MechDamageEvent e);
+        void Visit(MechDestroyedEvent e);
+        void Visit(ReconnectEvent e);
+        void Visit(SpawnEvent e);
+        void Visit(BattleLog e);
+    }
+}

@@ -8,7 +8,6 @@ using BattleMechs.Client.Message.Festival;
 using BattleMechs.Client.Message.Gacha;
 using BattleMechs.Client.Message.Workshop;
 using MessagePack;
-using BattleMechs.Utils;
 
 namespace BattleMechs.Client.Message
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using BattleMechs.Client.Message;
-using BattleMechs.Client.Types;
 using ProtoBuf;
 using MessagePack;
 

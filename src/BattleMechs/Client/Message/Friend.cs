@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using MessagePack;
 using ProtoBuf;
-using BattleMechs.Utils;
 
 namespace BattleMechs.Client.Message
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using Client.Message;
 using ProtoBuf;
 
 namespace BattleMechs.Client.Message

@@ -1,8 +1,5 @@
-using BattleMechs.Client.Types.Client;
 using System.Xml.Serialization;
 using ProtoBuf;
-using BattleMechs.Client.Message.Events;
-using BattleMechs.Client.Message.Quest;
 
 namespace BattleMechs.Client.Message
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ProtoBuf;
-using BattleMechs.Client.Message.Inventory;
 
 namespace BattleMechs.Client.Message { 
 

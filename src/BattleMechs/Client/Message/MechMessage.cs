@@ -1,4 +1,3 @@
-using BattleMechs.Client.Message.Inventory;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -1,6 +1,4 @@
-using BattleMechs.Client.Message.Events.Response;
 using BattleMechs.Client.Message.Gacha.Reward;
-using BattleMechs.Client.Message.Leeds;
 using System.Collections.Generic;
 using ProtoBuf;
 using System.Xml.Serialization;

@@ -17,7 +17,7 @@ namespace BattleMechs.Client.Message
         public const string Amazon = "amazon";
 
         [ProtoMember(1)]
-        public Player Invitee;
+        public Api.V1.Players.Player Invitee;
 
         [ProtoMember(2)]
         public long RegisterTime;
@@ -39,7 +39,7 @@ namespace BattleMechs.Client.Message
         /// <summary>
         /// Leaves Store null. Use the six-argument overload when the store is known.
         /// </summary>
-        public Referral(Player invitee, long registerTime, int influence, string storeName, string socialId)
+        public Referral(Api.V1.Players.Player invitee, long registerTime, int influence, string storeName, string socialId)
         {
             Invitee = invitee;
             RegisterTime = registerTime;
@@ -48,7 +48,7 @@ namespace BattleMechs.Client.Message
             SocialId = socialId;
         }
 
-        public Referral(Player invitee, long registerTime, int influence, string storeName, string socialId, string store)
+        public Referral(Api.V1.Players.Player invitee, long registerTime, int influence, string storeName, string socialId, string store)
         {
             Invitee = invitee;
             RegisterTime = registerTime;

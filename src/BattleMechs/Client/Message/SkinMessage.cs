@@ -1,5 +1,4 @@
 using BattleMechs.Client.Message;
-using BattleMechs.Client.Types;
 using ProtoBuf;
 using System.Xml.Serialization;
 

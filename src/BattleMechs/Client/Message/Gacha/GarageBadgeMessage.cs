@@ -1,5 +1,4 @@
 using BattleMechs.Client.Message.Gacha;
-using BattleMechs.Client.Message.HoneyComb;
 using MessagePack;
 using System;
 using System.Xml.Serialization;

@@ -1,6 +1,5 @@
 using BattleMechs.Client.Message.Gacha;
 using BattleMechs.Client.Message.Gacha.Reward;
-using BattleMechs.Client.Message.HoneyComb;
 using System;
 using System.Xml.Serialization;
 

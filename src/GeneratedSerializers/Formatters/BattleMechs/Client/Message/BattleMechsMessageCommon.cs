@@ -1,5 +1,4 @@
 #pragma warning disable 105
-using BattleMechs.Shared.Message;
 using BattleMechs.Client.Message;
 using System.Collections.Concurrent;
 using MessagePack;

@@ -1,0 +1,15 @@
+namespace BattleMechs.Client.Game
+{
+	using ProtoBuf;
+	using System.Collections.Generic;
+
+	/// <summary>
+	/// A mech of a stored profile with its equipment. Tag 1 is fixed for stored profiles.
+	/// </summary>
+	[ProtoContract]
+	public class Mech
+	{
+		[ProtoMember(1)]
+		public List<Equipment> Equipments { get; set; }
+	}
+}

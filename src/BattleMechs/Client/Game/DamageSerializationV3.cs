@@ -11,7 +11,7 @@ namespace BattleMechs.Client.Game
 		public const int ShootTimeOffset = 0x21;
 		public const ulong ShootTimeMask = 0x1ffffffffffeL;
 		public const int AoeOffset = 0x1d;
-		public const ulong AoeMask = 0x1ffffffeL;
+		public const ulong AoeMask = 0x1e0000000L;
 		public const int DistanceOffset = 0x11;
 		public const ulong DistanceMask = 0x1ffe0000L;
 		public const int HitsCountOffset = 9;
@@ -28,7 +28,7 @@ namespace BattleMechs.Client.Game
 			// The low part is sourceActorId * 8 + sourceEquipSlot, added without a mask. The slot
 			// must be in 0 to 7 to stay inside EquipmentSlotMask. For example, actor 5 and slot 2
 			// give 42.
-			return (((((num | ((((long) shootTime) << 0x21) & 0x1ffffffffffeL)) | ((((long) distance) << 0x11) & 0x1ffe0000L)) | ((((long) hitsCount) << 9) & 0x1fe00L)) | ((((long) aoeCount) << 0x1d) & 0x1ffffffeL)) | ((long) ((sourceActorId * 8) + sourceEquipSlot)));
+			return (((((num | ((((long) shootTime) << 0x21) & 0x1ffffffffffeL)) | ((((long) distance) << 0x11) & 0x1ffe0000L)) | ((((long) hitsCount) << 9) & 0x1fe00L)) | ((((long) aoeCount) << 0x1d) & 0x1e0000000L)) | ((long) ((sourceActorId * 8) + sourceEquipSlot)));
 		}
 	}
 }

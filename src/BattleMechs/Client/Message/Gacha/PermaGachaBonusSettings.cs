@@ -5,7 +5,7 @@ namespace BattleMechs.Client.Message.Gacha
     /// <summary>
     /// The counters here are plain ints that read as 0 when their elements are absent.
     /// </summary>
-    [XmlType("gachaContainerSettings")]
+    [XmlType("permaGachaBonusSettings")]
     public class PermaGachaBonusSettings
     {
         [XmlElement("progressCurrent")]

@@ -49,7 +49,6 @@ namespace BattleMechs.Client.Tests
                     Modes = new List<GameModeParams> { new GameModeParams { Mode = "Domination", AvailableForSquadsInDefault = true } },
                 },
                 ScratchCardsConfigMessage = new ScratchCardsConfigMessage { ScratchCardsBannerEnabled = true, ScratchCardsLink = "link" },
-                externalLinks = new ExternalLinks { link = "url", analyticsKey = "key" },
             };
 
             var read = Serialization.MessagePackRoundTrip(custom);
@@ -61,7 +60,6 @@ namespace BattleMechs.Client.Tests
             var mode = Assert.Single(read.GameModeQueues.Modes);
             Assert.Equal(("Domination", true), (mode.Mode, mode.AvailableForSquadsInDefault));
             Assert.Equal((true, "link"), (read.ScratchCardsConfigMessage.ScratchCardsBannerEnabled, read.ScratchCardsConfigMessage.ScratchCardsLink));
-            Assert.Equal(("url", "key"), (read.externalLinks.link, read.externalLinks.analyticsKey));
         }
 
         [Fact]

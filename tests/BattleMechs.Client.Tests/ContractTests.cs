@@ -6,6 +6,7 @@ using BattleMechs.Client.Game;
 using Equipment = BattleMechs.Client.Game.Equipment;
 using BattleMechs.Client.Message;
 using BattleMechs.Client.Message.Battle;
+using BattleMechs.Client.Message.Offer.Price;
 using Xunit;
 
 namespace BattleMechs.Client.Tests
@@ -39,6 +40,44 @@ namespace BattleMechs.Client.Tests
             var read = Serialization.ProtobufRoundTrip(new CreateClanResponse { Clan = new ClanWithParticipants() });
 
             Assert.NotNull(read.Clan);
+        }
+
+        [Fact]
+        public void ProposalAndDroneListsKeepTheBaseMessageFields()
+        {
+            var proposals = Serialization.ProtobufRoundTrip(new AllProposalsMessage
+            {
+                proposals = new Collection<ProposalMessage> { new ProposalMessage() },
+                completedQuests = new Collection<string> { "q1" },
+            });
+            var drones = Serialization.ProtobufRoundTrip(new AllDronsInfoMessage
+            {
+                drons = new Collection<DronInfoMessage> { new DronInfoMessage() },
+                completedQuests = new Collection<string> { "q2" },
+            });
+
+            Assert.Single(proposals.proposals);
+            Assert.Equal("q1", Assert.Single(proposals.completedQuests));
+            Assert.Single(drones.drons);
+            Assert.Equal("q2", Assert.Single(drones.completedQuests));
+        }
+
+        [Fact]
+        public void OfferPriceCarriesTheRealPrice()
+        {
+            var price = new OfferPriceMessage
+            {
+                realPrice = new OfferPriceRealMessage
+                {
+                    realSKU = "sku.real", fakeSKU = "sku.shown",
+                    VirtualPrice = new OfferPriceVirtualMessage { currency = "gold", count = 90 },
+                },
+            };
+
+            var read = Serialization.ProtobufRoundTrip(price).realPrice;
+
+            Assert.Equal(("sku.real", "sku.shown"), (read.realSKU, read.fakeSKU));
+            Assert.Equal(("gold", 90L), (read.VirtualPrice.currency, read.VirtualPrice.count));
         }
 
         [Fact]

@@ -25,6 +25,8 @@ using ProtoBuf;
 		[ProtoInclude(109, typeof(BadgeResponseMessage))]
 		[ProtoInclude(110, typeof(RegisterPurchaseMessage))]
 		[ProtoInclude(111, typeof(OfferBuyMessage))]
+		[ProtoInclude(112, typeof(AllProposalsMessage))]
+		[ProtoInclude(113, typeof(AllDronsInfoMessage))]
 		[MessagePackObject(true)]
 		public class AbstractMessage {
 		

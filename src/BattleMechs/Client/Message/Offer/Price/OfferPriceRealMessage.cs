@@ -6,11 +6,14 @@ namespace BattleMechs.Client.Message.Offer.Price {
     /// <summary>
     /// Real store SKU and display SKU, with an optional virtual price.
     /// </summary>
+    [ProtoContract]
     [XmlType("offerPriceRealMessage")]
     public class OfferPriceRealMessage {
+        [ProtoMember(1)]
         public string realSKU;
+        [ProtoMember(2)]
         public string fakeSKU;
-        [XmlElement(ElementName = "virtualPrice")] 
+        [ProtoMember(3), XmlElement(ElementName = "virtualPrice")] 
         public OfferPriceVirtualMessage VirtualPrice;
     }
 }

@@ -4,7 +4,7 @@ namespace BattleMechs.Client.Game
 	using System.Collections.Generic;
 
 	/// <summary>
-	/// A mech of a stored profile with its equipment. Tag 1 is fixed for stored profiles.
+	/// A mech of a stored profile with its equipment.
 	/// </summary>
 	[ProtoContract]
 	public class Mech

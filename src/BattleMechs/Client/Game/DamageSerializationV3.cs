@@ -24,11 +24,11 @@ namespace BattleMechs.Client.Game
 		{
 			// The damage float is cast to an unsigned integer, dropping the fraction, and moved to
 			// bits 45 to 63. For example, 3.7f becomes 3, then 3 << 45.
-			long num = 0L | ((long) (((ulong) damage) << 0x2d)) & -0x200000000000L;
+			long packedDamage = (long) ((ulong) damage << DamageOffset) & -0x200000000000L;
 			// The low part is sourceActorId * 8 + sourceEquipSlot, added without a mask. The slot
 			// must be in 0 to 7 to stay inside EquipmentSlotMask. For example, actor 5 and slot 2
 			// give 42.
-			return (((((num | ((((long) shootTime) << 0x21) & 0x1ffffffffffeL)) | ((((long) distance) << 0x11) & 0x1ffe0000L)) | ((((long) hitsCount) << 9) & 0x1fe00L)) | ((((long) aoeCount) << 0x1d) & 0x1e0000000L)) | ((long) ((sourceActorId * 8) + sourceEquipSlot)));
+			return packedDamage | (((long) shootTime << ShootTimeOffset) & (long) ShootTimeMask) | (((long) distance << DistanceOffset) & (long) DistanceMask) | (((long) hitsCount << HitsCountOffset) & (long) HitsCountMask) | (((long) aoeCount << AoeOffset) & (long) AoeMask) | (long) (sourceActorId * 8 + sourceEquipSlot);
 		}
 	}
 }

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ProtoBuf;
@@ -62,8 +61,7 @@ namespace BattleMechs.Client.Message {
 
 	      foreach (var slot in DefaultEquipmentList)
 	      {
-	        // Convert.ToInt32 turns MechSlot into the int key.
-	        _cachedSlots.Add(new SlotsKeyValuePair {key = Convert.ToInt32(slot.MechSlot), value = slot});
+	        _cachedSlots.Add(new SlotsKeyValuePair {key = slot.MechSlot, value = slot});
 	      }
 
 	      return _cachedSlots;

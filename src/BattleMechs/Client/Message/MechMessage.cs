@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ProtoBuf;
@@ -117,7 +116,7 @@ namespace BattleMechs.Client.Message
             foreach (var slot in EquipSlotList)
             {
               // For example, an item whose MechSlot is 3 gets key 3.
-              _cachedSlots.Add(new SlotsKeyValuePair {key = Convert.ToInt32(slot.MechSlot), value = slot});
+              _cachedSlots.Add(new SlotsKeyValuePair {key = slot.MechSlot, value = slot});
             }
 
             return _cachedSlots;

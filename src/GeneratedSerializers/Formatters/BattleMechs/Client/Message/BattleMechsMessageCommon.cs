@@ -1,18 +1,6 @@
-#pragma warning disable 105
 using BattleMechs.Client.Message;
-using System.Collections.Concurrent;
 using MessagePack;
 
-#pragma warning disable 618
-#pragma warning disable 612
-#pragma warning disable 414
-#pragma warning disable 168
-
-#pragma warning restore 168
-#pragma warning restore 414
-#pragma warning restore 612
-#pragma warning restore 618
-#pragma warning restore 105
 namespace GeneratedSerializers.Formatters.BattleMechs.Client.Message
 {
 		/// <summary>
